@@ -10,6 +10,8 @@ namespace syveTix {
         ///</summary>
         public partial class zendazoMemberTORow : global::System.Data.DataRow {
 
+            private zendazoMemberTODataTable tableedbMemberTO;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int zendazoMemberId {
                 get {
@@ -468,6 +470,24 @@ namespace syveTix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public zendazoInvoiceRow[] GetedbInvoiceRows() {
                 return ((zendazoInvoiceRow[])(this.GetChildRows(this.Table.ChildRelations["FK_zendazoInvoice_zendazoMembers1"])));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal zendazoMemberTORow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableedbMemberTO = ((zendazoMemberTODataTable)(this.Table));
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class zendazoMembersOwnerRow : global::System.Data.DataRow {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal zendazoMembersOwnerRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
             }
         }
 

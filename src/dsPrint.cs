@@ -6,7 +6,167 @@ namespace syveTix {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class dsPrint : global::System.Data.DataSet {
+        private zendazoMembersOwnerDataTable tableedbMembersOwner;
+        
+        private zendazoMemberTODataTable tableedbMemberTO;
+        
+        private zendazoInvoiceDataTable tableedbInvoice;
+        
+        private zendazoTasksDataTable tableedbTasks;
+        
+        private zendazoTaskDetailsDataTable tableedbTaskDetails;
+        
+        private zendazoZipCodesOwnerDataTable tableedbZipCodesOwner;
+        
+        private zendazoZipCodesToDataTable tableedbZipCodesTo;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public dsPrint() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public zendazoMembersOwnerDataTable zendazoMembersOwner {
+            get {
+                return this.tableedbMembersOwner;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public zendazoMemberTODataTable zendazoMemberTO {
+            get {
+                return this.tableedbMemberTO;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public zendazoInvoiceDataTable zendazoInvoice {
+            get {
+                return this.tableedbInvoice;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public zendazoTasksDataTable zendazoTasks {
+            get {
+                return this.tableedbTasks;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public zendazoTaskDetailsDataTable zendazoTaskDetails {
+            get {
+                return this.tableedbTaskDetails;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public zendazoZipCodesOwnerDataTable zendazoZipCodesOwner {
+            get {
+                return this.tableedbZipCodesOwner;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public zendazoZipCodesToDataTable zendazoZipCodesTo {
+            get {
+                return this.tableedbZipCodesTo;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "dsPrint";
+            this.Namespace = "http://tempuri.org/dsPrint.xsd";
+            this.tableedbMembersOwner = new zendazoMembersOwnerDataTable();
+            base.Tables.Add(this.tableedbMembersOwner);
+            this.tableedbMemberTO = new zendazoMemberTODataTable();
+            base.Tables.Add(this.tableedbMemberTO);
+            this.tableedbInvoice = new zendazoInvoiceDataTable();
+            base.Tables.Add(this.tableedbInvoice);
+            this.tableedbTasks = new zendazoTasksDataTable();
+            base.Tables.Add(this.tableedbTasks);
+            this.tableedbTaskDetails = new zendazoTaskDetailsDataTable();
+            base.Tables.Add(this.tableedbTaskDetails);
+            this.tableedbZipCodesOwner = new zendazoZipCodesOwnerDataTable();
+            base.Tables.Add(this.tableedbZipCodesOwner);
+            this.tableedbZipCodesTo = new zendazoZipCodesToDataTable();
+            base.Tables.Add(this.tableedbZipCodesTo);
+            // Relations only, without constraints: the rows reach their parents and children by
+            // these names, and a table filled alone does not need its parent rows present.
+            this.Relations.Add(new global::System.Data.DataRelation("FK_zendazoInvoice_zendazoMembers1", new global::System.Data.DataColumn[] {
+                        this.tableedbMemberTO.zendazoMemberIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableedbInvoice.fk_zendazoMemberToColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_zendazoInvoice_zendazoTasks", new global::System.Data.DataColumn[] {
+                        this.tableedbTasks.zendazoTaskIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableedbInvoice.fk_zendazoTaskIdColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_zendazoTasks_zendazoMembers", new global::System.Data.DataColumn[] {
+                        this.tableedbMembersOwner.zendazoMemberIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableedbTasks.fk_zendazoMemberIdColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_zendazoTaskDetails_zendazoTasks", new global::System.Data.DataColumn[] {
+                        this.tableedbTasks.zendazoTaskIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableedbTaskDetails.fk_zendazoTaskIdColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("zendazoZipCodesOwner_zendazoMembersOwner", new global::System.Data.DataColumn[] {
+                        this.tableedbZipCodesOwner.zendazoZipCodeColumn}, new global::System.Data.DataColumn[] {
+                        this.tableedbMembersOwner.fk_zendazoZipCodeColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("zendazoMemberTO_zendazoZipCodesTo", new global::System.Data.DataColumn[] {
+                        this.tableedbZipCodesTo.zendazoZipCodeColumn}, new global::System.Data.DataColumn[] {
+                        this.tableedbMemberTO.fk_zendazoZipCodeColumn}, false));
+        }
+        
         public partial class zendazoMembersOwnerDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnedbMemberId;
+            private global::System.Data.DataColumn columnfk_zendazoMemberRoleId;
+            private global::System.Data.DataColumn columnedbOrganisationNum;
+            private global::System.Data.DataColumn columnedbBankAccountNum;
+            private global::System.Data.DataColumn columnedbNationality;
+            private global::System.Data.DataColumn columnedbName;
+            private global::System.Data.DataColumn columnedbAdresses1;
+            private global::System.Data.DataColumn columnedbAdresses2;
+            private global::System.Data.DataColumn columnfk_zendazoZipCode;
+            private global::System.Data.DataColumn columnedbPhoneNum;
+            private global::System.Data.DataColumn columnedbMobNum;
+            private global::System.Data.DataColumn columnedbFaxNum;
+            private global::System.Data.DataColumn columnedbDateCreated;
+            private global::System.Data.DataColumn columnedbLastUpdated;
+            private global::System.Data.DataColumn columnedbChangedBy;
+            private global::System.Data.DataColumn columnedbLogo;
+            private global::System.Data.DataColumn columnedbBankName;
+            private global::System.Data.DataColumn columnedbVatReg;
+            private global::System.Data.DataColumn columnedbEmail;
+            
+            private zendazoMembersOwnerRowChangeEventHandler aa;
+            
+            private zendazoMembersOwnerRowChangeEventHandler ab;
+            
+            private zendazoMembersOwnerRowChangeEventHandler ac;
+            
+            private zendazoMembersOwnerRowChangeEventHandler ad;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public zendazoMembersOwnerDataTable() {
+                this.TableName = "zendazoMembersOwner";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn zendazoMemberIdColumn {
+                get {
+                    return this.columnedbMemberId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fk_zendazoZipCodeColumn {
+                get {
+                    return this.columnfk_zendazoZipCode;
+                }
+            }
+            
             
             /// <summary>
             /// Looks up the row through the primary key. Returns null when no row has that id.

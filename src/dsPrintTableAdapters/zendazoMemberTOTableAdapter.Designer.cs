@@ -341,16 +341,16 @@ namespace syveTix.dsPrintTableAdapters {
             this._commandCollection = new global::System.Data.SqlServerCe.SqlCeCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlServerCe.SqlCeCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT zendazoMemberId, fk_zendazoMemberRoleId, zendazoOrganisationNum, zendazoBankAccountNum, ed" +
-                "bNationality, zendazoName, zendazoAdresses1, zendazoAdresses2, fk_zendazoZipCode, zendazoPhoneNum, e" +
-                "dbMobNum, zendazoFaxNum, zendazoDateCreated, zendazoLastUpdated, zendazoChangedBy, zendazoLogo, zendazoBa" +
+            this._commandCollection[0].CommandText = "SELECT zendazoMemberId, fk_zendazoMemberRoleId, zendazoOrganisationNum, zendazoBankAccountNum, zend" +
+                "azoNationality, zendazoName, zendazoAdresses1, zendazoAdresses2, fk_zendazoZipCode, zendazoPhoneNum, zen" +
+                "dazoMobNum, zendazoFaxNum, zendazoDateCreated, zendazoLastUpdated, zendazoChangedBy, zendazoLogo, zendazoBa" +
                 "nkName, zendazoVatReg, zendazoEmail FROM zendazoMembers";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlServerCe.SqlCeCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT zendazoMemberId, fk_zendazoMemberRoleId, zendazoOrganisationNum, zendazoBankAccountNum, ed" +
-                "bNationality, zendazoName, zendazoAdresses1, zendazoAdresses2, fk_zendazoZipCode, zendazoPhoneNum, e" +
-                "dbMobNum, zendazoFaxNum, zendazoDateCreated, zendazoLastUpdated, zendazoChangedBy, zendazoLogo, zendazoBa" +
+            this._commandCollection[1].CommandText = "SELECT zendazoMemberId, fk_zendazoMemberRoleId, zendazoOrganisationNum, zendazoBankAccountNum, zend" +
+                "azoNationality, zendazoName, zendazoAdresses1, zendazoAdresses2, fk_zendazoZipCode, zendazoPhoneNum, zen" +
+                "dazoMobNum, zendazoFaxNum, zendazoDateCreated, zendazoLastUpdated, zendazoChangedBy, zendazoLogo, zendazoBa" +
                 "nkName, zendazoVatReg, zendazoEmail FROM zendazoMembers WHERE (zendazoMemberId = @MemberId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlServerCe.SqlCeParameter param = new global::System.Data.SqlServerCe.SqlCeParameter();

@@ -177,8 +177,8 @@ namespace syveTix.dsPrintTableAdapters {
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = "UPDATE [zendazoTaskDetails] SET [fk_zendazoTaskId] = @p1, [zendazoDetails] = @p2, [edblDateFro" +
                 "m] = @p3, [zendazoDateTo] = @p4, [fk_zendazoItemId] = @p5, [zendazoPrice] = @p6, [zendazoAmount]" +
-                " = @p7, [zendazoTaxAmount] = @p8, [zendazoCount] = @p9, [zendazoDoInvoice] = @p10 WHERE (([e" +
-                "dbTaskDetailId] = @p11))";
+                " = @p7, [zendazoTaxAmount] = @p8, [zendazoCount] = @p9, [zendazoDoInvoice] = @p10 WHERE (([zen" +
+                "dazoTaskDetailId] = @p11))";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             param = new global::System.Data.SqlServerCe.SqlCeParameter();
             param.ParameterName = "@p1";
