@@ -112,8 +112,8 @@ namespace syveTix.dsTasksTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(param);
             this._adapter.InsertCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [zendazoTaskDetails] ([fk_zendazoTaskId], [zendazoDetails], [edblDateFrom], [ed" +
-                "bDateTo], [fk_zendazoItemId], [zendazoPrice], [zendazoAmount], [zendazoTaxAmount], [zendazoCount], [" +
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [zendazoTaskDetails] ([fk_zendazoTaskId], [zendazoDetails], [edblDateFrom], [zend" +
+                "azoDateTo], [fk_zendazoItemId], [zendazoPrice], [zendazoAmount], [zendazoTaxAmount], [zendazoCount], [" +
                 "zendazoDoInvoice]) VALUES (@p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             param = new global::System.Data.SqlServerCe.SqlCeParameter();
