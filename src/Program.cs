@@ -9,6 +9,7 @@ namespace syveTix
         static void Main(string[] args)
         {
             new AppConFig().SetNewConnectionString();
+            Application.Run(args.Length > 0 && args[0] == "XFrmTimeReg" ? (Form)new XFrmTimeReg() : new XtraFrmTask());
         }
     }
 }

@@ -493,7 +493,7 @@ namespace syveTix
             // 
             // zendazoTimeDescrTextBox
             // 
-            this.zendazoTimeDescrTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.zendazoTimeBindingSource, "zendazoTimeDescr", true));
+            this.zendazoTimeDescrTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.zendazoTimeBindingSource, "zendazoTimeDescr", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.zendazoTimeDescrTextBox.Location = new System.Drawing.Point(72, 171);
             this.zendazoTimeDescrTextBox.Multiline = true;
             this.zendazoTimeDescrTextBox.Name = "zendazoTimeDescrTextBox";
@@ -571,8 +571,8 @@ namespace syveTix
             // 
             // zendazoTimeDetailsBindingSource
             // 
-            this.zendazoTimeDetailsBindingSource.DataMember = "FK_zendazoTimeDetails_zendazoTime";
             this.zendazoTimeDetailsBindingSource.DataSource = this.zendazoTimeBindingSource;
+            this.zendazoTimeDetailsBindingSource.DataMember = "FK_zendazoTimeDetails_zendazoTime";
             // 
             // gridView1
             // 

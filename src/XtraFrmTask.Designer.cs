@@ -482,8 +482,9 @@ namespace syveTix
             // 
             // zendazoTaskDetailsBindingSource
             // 
-            this.zendazoTaskDetailsBindingSource.DataMember = "FK_zendazoTaskDetails_zendazoTasks";
+            // DataSource first: Mono drops a relation DataMember set before it during BeginInit.
             this.zendazoTaskDetailsBindingSource.DataSource = this.zendazoTasksBindingSource;
+            this.zendazoTaskDetailsBindingSource.DataMember = "FK_zendazoTaskDetails_zendazoTasks";
             // 
             // gridView1
             // 
@@ -1047,6 +1048,8 @@ namespace syveTix
             Enabling(true);
             //Add One
             this.zendazoTasksBindingSource.AddNew();
+            // Mono's BindingSource.AddNew does not move to the new task; go there.
+            SetPositions();
             m_DatoEndret.Text = DateTime.Today.Date.ToLongDateString();
             m_DatoOpprettet.Text = DateTime.Today.Date.ToLongDateString();
             m_UserId.Text = System.Environment.UserName;

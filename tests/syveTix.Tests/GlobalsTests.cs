@@ -24,9 +24,11 @@ namespace syveTix.Tests
     /// </summary>
     public class AppConFigTests
     {
+        // The shipped app.config, as the build makes it syveTix.exe.config; the program's own
+        // copy in an output folder is rewritten by every start.
         static string ProgramConfig()
         {
-            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "syveTix.exe.config");
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "program.config");
         }
 
         static string RunInProgramDomain(string folder, CrossAppDomainDelegate action)
