@@ -219,10 +219,11 @@ namespace syveTix {
                 base.Columns.Add(this.columnedbChangedBy);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnedbTimeId}, true));
-                // A new sheet is numbered in memory from the default seed and step, one past the
-                // highest id filled, and the adapter's insert writes that number, so detail lines
+                // A new sheet is numbered in memory one past the highest id filled, starting at 1
+                // on an empty table, and the adapter's insert writes that number, so detail lines
                 // added under an unsaved sheet keep pointing at it.
                 this.columnedbTimeId.AutoIncrement = true;
+                this.columnedbTimeId.AutoIncrementSeed = 1;
                 this.columnedbTimeId.AllowDBNull = false;
                 this.columnedbTimeId.ReadOnly = true;
                 this.columnedbTimeId.Unique = true;
@@ -387,6 +388,7 @@ namespace syveTix {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnedbTimeDetailId}, true));
                 this.columnedbTimeDetailId.AutoIncrement = true;
+                this.columnedbTimeDetailId.AutoIncrementSeed = 1;
                 this.columnedbTimeDetailId.AllowDBNull = false;
                 this.columnedbTimeDetailId.ReadOnly = true;
                 this.columnedbTimeDetailId.Unique = true;

@@ -899,6 +899,7 @@ namespace syveTix
                 Validate();
                 zendazoTasksBindingSource.EndEdit();
                 zendazoTasksTableAdapter.Update(this.dsTasks.zendazoTasks);
+                xctrStatusLine1.SetSavedData();
             }
             catch (System.Exception ex)
             {

@@ -229,6 +229,7 @@ namespace syveTix.Tests
             Click("_barButtonUtfort");
             Click("_barButtonInvoice");
             Assert.Equal("OU", Db("SELECT fk_zendazoStatusId FROM zendazoTasks WHERE zendazoTaskId = 2"));
+            Assert.Equal(Saved, Status);
             RfrmInvoice invoice = Application.OpenForms.OfType<RfrmInvoice>().Single();
             Assert.Equal(1345m, F<TextEdit>("zendazoSumPaymentTextEdit", invoice).EditValue);
             Assert.Equal(325m, F<TextEdit>("zendazoSumPaymentTaxTextEdit", invoice).EditValue);
