@@ -138,23 +138,9 @@ namespace syveTix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn zendazoDateTimeTOColumn {
-                get {
-                    return this.columnedbDateTimeTO;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn fk_zendazoMemberOwnerIdColumn {
                 get {
                     return this.columnfk_zendazoMemberOwnerId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn fk_zendazoMemberCustIdColumn {
-                get {
-                    return this.columnfk_zendazoMemberCustId;
                 }
             }
             
@@ -169,27 +155,6 @@ namespace syveTix {
             public global::System.Data.DataColumn zendazoTimeDescrColumn {
                 get {
                     return this.columnedbTimeDescr;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn zendazoDateCreatedColumn {
-                get {
-                    return this.columnedbDateCreated;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn zendazoLastUpdatedColumn {
-                get {
-                    return this.columnedbLastUpdated;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn zendazoChangedByColumn {
-                get {
-                    return this.columnedbChangedBy;
                 }
             }
             
@@ -285,13 +250,6 @@ namespace syveTix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn zendazoTimeDetailIdColumn {
-                get {
-                    return this.columnedbTimeDetailId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn fk_zendazoTimeIdColumn {
                 get {
                     return this.columnfk_zendazoTimeId;
@@ -309,48 +267,6 @@ namespace syveTix {
             public global::System.Data.DataColumn zendazoMondayColumn {
                 get {
                     return this.columnedbMonday;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn zendazoTuedayColumn {
-                get {
-                    return this.columnedbTueday;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn zendazoWednesdayColumn {
-                get {
-                    return this.columnedbWednesday;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn zendazoThursdayColumn {
-                get {
-                    return this.columnedbThursday;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn zendazoFridayColumn {
-                get {
-                    return this.columnedbFriday;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn zendazoSaturdayColumn {
-                get {
-                    return this.columnedbSaturday;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn zendazoSundayColumn {
-                get {
-                    return this.columnedbSunday;
                 }
             }
             
@@ -622,21 +538,6 @@ namespace syveTix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.DateTime zendazoDateTimeTO {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableedbTime.zendazoDateTimeTOColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'zendazoDateTimeTO\' in table \'zendazoTime\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableedbTime.zendazoDateTimeTOColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int fk_zendazoMemberOwnerId {
                 get {
                     try {
@@ -648,21 +549,6 @@ namespace syveTix {
                 }
                 set {
                     this[this.tableedbTime.fk_zendazoMemberOwnerIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int fk_zendazoMemberCustId {
-                get {
-                    try {
-                        return ((int)(this[this.tableedbTime.fk_zendazoMemberCustIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'fk_zendazoMemberCustId\' in table \'zendazoTime\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableedbTime.fk_zendazoMemberCustIdColumn] = value;
                 }
             }
             
@@ -697,51 +583,6 @@ namespace syveTix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.DateTime zendazoDateCreated {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableedbTime.zendazoDateCreatedColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'zendazoDateCreated\' in table \'zendazoTime\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableedbTime.zendazoDateCreatedColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.DateTime zendazoLastUpdated {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableedbTime.zendazoLastUpdatedColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'zendazoLastUpdated\' in table \'zendazoTime\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableedbTime.zendazoLastUpdatedColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string zendazoChangedBy {
-                get {
-                    try {
-                        return ((string)(this[this.tableedbTime.zendazoChangedByColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'zendazoChangedBy\' in table \'zendazoTime\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableedbTime.zendazoChangedByColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public zendazoTimeDetailsRow[] GetedbTimeDetailsRows() {
                 return ((zendazoTimeDetailsRow[])(this.GetChildRows(this.Table.ChildRelations["FK_zendazoTimeDetails_zendazoTime"])));
             }
@@ -758,16 +599,6 @@ namespace syveTix {
             internal zendazoTimeDetailsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableedbTimeDetails = ((zendazoTimeDetailsDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int zendazoTimeDetailId {
-                get {
-                    return ((int)(this[this.tableedbTimeDetails.zendazoTimeDetailIdColumn]));
-                }
-                set {
-                    this[this.tableedbTimeDetails.zendazoTimeDetailIdColumn] = value;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -807,96 +638,6 @@ namespace syveTix {
                 }
                 set {
                     this[this.tableedbTimeDetails.zendazoMondayColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal zendazoTueday {
-                get {
-                    try {
-                        return ((decimal)(this[this.tableedbTimeDetails.zendazoTuedayColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'zendazoTueday\' in table \'zendazoTimeDetails\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableedbTimeDetails.zendazoTuedayColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal zendazoWednesday {
-                get {
-                    try {
-                        return ((decimal)(this[this.tableedbTimeDetails.zendazoWednesdayColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'zendazoWednesday\' in table \'zendazoTimeDetails\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableedbTimeDetails.zendazoWednesdayColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal zendazoThursday {
-                get {
-                    try {
-                        return ((decimal)(this[this.tableedbTimeDetails.zendazoThursdayColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'zendazoThursday\' in table \'zendazoTimeDetails\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableedbTimeDetails.zendazoThursdayColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal zendazoFriday {
-                get {
-                    try {
-                        return ((decimal)(this[this.tableedbTimeDetails.zendazoFridayColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'zendazoFriday\' in table \'zendazoTimeDetails\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableedbTimeDetails.zendazoFridayColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal zendazoSaturday {
-                get {
-                    try {
-                        return ((decimal)(this[this.tableedbTimeDetails.zendazoSaturdayColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'zendazoSaturday\' in table \'zendazoTimeDetails\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableedbTimeDetails.zendazoSaturdayColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal zendazoSunday {
-                get {
-                    try {
-                        return ((decimal)(this[this.tableedbTimeDetails.zendazoSundayColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'zendazoSunday\' in table \'zendazoTimeDetails\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableedbTimeDetails.zendazoSundayColumn] = value;
                 }
             }
             

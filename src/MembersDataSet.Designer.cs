@@ -75,13 +75,6 @@ namespace syveTix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn zendazoMemberIdColumn {
-                get {
-                    return this.columnedbMemberId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn fk_zendazoMemberRoleIdColumn {
                 get {
                     return this.columnfk_zendazoMemberRoleId;
@@ -106,16 +99,6 @@ namespace syveTix {
             public global::System.Data.DataColumn fk_zendazoZipCodeColumn {
                 get {
                     return this.columnfk_zendazoZipCode;
-                }
-            }
-            
-            /// <summary>
-            /// Casts the row at that position. An index outside zero to Rows.Count minus one throws.
-            /// </summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public zendazoMembersRow this[int index] {
-                get {
-                    return ((zendazoMembersRow)(this.Rows[index]));
                 }
             }
             
@@ -223,16 +206,6 @@ namespace syveTix {
             internal zendazoMembersRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableedbMembers = ((zendazoMembersDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int zendazoMemberId {
-                get {
-                    return ((int)(this[this.tableedbMembers.zendazoMemberIdColumn]));
-                }
-                set {
-                    this[this.tableedbMembers.zendazoMemberIdColumn] = value;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

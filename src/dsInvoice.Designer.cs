@@ -32,7 +32,7 @@ namespace syveTix {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        public partial class zendazoInvoiceDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class zendazoInvoiceDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnedbInvoiceId;
             private global::System.Data.DataColumn columnfk_zendazoMemberTo;
@@ -157,13 +157,6 @@ namespace syveTix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn zendazoZipCodeNameColumn {
-                get {
-                    return this.columnedbZipCodeName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Count {
                 get {
                     return this.Rows.Count;
@@ -180,11 +173,6 @@ namespace syveTix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddedbInvoiceRow(zendazoInvoiceRow row) {
                 this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -308,36 +296,6 @@ namespace syveTix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public System.DateTime zendazoInvoiceDate {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableedbInvoice.zendazoInvoiceDateColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'zendazoInvoiceDate\' in table \'zendazoInvoice\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableedbInvoice.zendazoInvoiceDateColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public System.DateTime zendazoPaymentDate {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableedbInvoice.zendazoPaymentDateColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'zendazoPaymentDate\' in table \'zendazoInvoice\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableedbInvoice.zendazoPaymentDateColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal zendazoSumPayment {
                 get {
                     return ((decimal)(this[this.tableedbInvoice.zendazoSumPaymentColumn]));
@@ -395,86 +353,6 @@ namespace syveTix {
                 set {
                     this[this.tableedbInvoice.zendazoNameColumn] = value;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string zendazoAdresses {
-                get {
-                    try {
-                        return ((string)(this[this.tableedbInvoice.zendazoAdressesColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'zendazoAdresses\' in table \'zendazoInvoice\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableedbInvoice.zendazoAdressesColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string zendazoZipCode {
-                get {
-                    try {
-                        return ((string)(this[this.tableedbInvoice.zendazoZipCodeColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'zendazoZipCode\' in table \'zendazoInvoice\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableedbInvoice.zendazoZipCodeColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string zendazoZipCodeName {
-                get {
-                    try {
-                        return ((string)(this[this.tableedbInvoice.zendazoZipCodeNameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'zendazoZipCodeName\' in table \'zendazoInvoice\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableedbInvoice.zendazoZipCodeNameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsedbInvoiceDateNull() {
-                return this.IsNull(this.tableedbInvoice.zendazoInvoiceDateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsedbPaymentDateNull() {
-                return this.IsNull(this.tableedbInvoice.zendazoPaymentDateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsedbInvoiceLastChangedDateNull() {
-                return this.IsNull(this.tableedbInvoice.zendazoInvoiceLastChangedDateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsedbNameNull() {
-                return this.IsNull(this.tableedbInvoice.zendazoNameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsedbAdressesNull() {
-                return this.IsNull(this.tableedbInvoice.zendazoAdressesColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsedbZipCodeNull() {
-                return this.IsNull(this.tableedbInvoice.zendazoZipCodeColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsedbZipCodeNameNull() {
-                return this.IsNull(this.tableedbInvoice.zendazoZipCodeNameColumn);
             }
         }
     }

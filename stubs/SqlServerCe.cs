@@ -18,11 +18,6 @@ namespace System.Data.SqlServerCe
         {
         }
 
-        public SqlCeConnection(string connectionString)
-        {
-            this.connectionString = connectionString;
-        }
-
         public override string ConnectionString
         {
             get { return connectionString; }

@@ -12,11 +12,7 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraBars
 {
-    public class ItemClickEventArgs : EventArgs
-    {
-        public ItemClickEventArgs(BarItem item) { Item = item; }
-        public BarItem Item { get; }
-    }
+    public class ItemClickEventArgs : EventArgs { }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
@@ -33,7 +29,7 @@ namespace DevExpress.XtraBars
         public string Name { get; set; }
         public event ItemClickEventHandler ItemClick;
 
-        public void PerformClick() { ItemClick?.Invoke(this, new ItemClickEventArgs(this)); }
+        public void PerformClick() { ItemClick?.Invoke(this, new ItemClickEventArgs()); }
     }
 
     public class BarButtonItem : BarItem { }

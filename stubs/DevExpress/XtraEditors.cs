@@ -98,7 +98,7 @@ namespace DevExpress.XtraEditors
             {
                 if (value is DBNull) value = null;
                 if (Equals(val, value)) return;
-                var a = new ChangingEventArgs(val, value);
+                var a = new ChangingEventArgs(value);
                 props.RaiseChanging(this, a);
                 if (!a.Cancel) val = value;
                 Display();
@@ -336,7 +336,6 @@ namespace DevExpress.XtraEditors
         public NavigatorButton Append { get { return All[6]; } }
         public NavigatorButton Remove { get { return All[7]; } }
         public NavigatorButton EndEdit { get { return All[8]; } }
-        public NavigatorButton CancelEdit { get { return All[9]; } }
 
         // Presses a button: ButtonClick first, then, unless handled, the button's work.
         public void DoClick(NavigatorButton button) { owner.Press(button); }
@@ -401,16 +400,15 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Ellipsis, Combo }
+    public enum ButtonPredefines { Combo }
     public enum BorderStyles { Style3D }
     public enum CheckStyles { Standard }
     public enum WeekNumberRule { FirstDay }
 
     public class EditorButton
     {
-        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public ButtonPredefines Kind { get; set; }
+        public EditorButton() { }
+        public EditorButton(ButtonPredefines kind) { }
     }
 
     public class LookUpColumnInfo
@@ -418,18 +416,13 @@ namespace DevExpress.XtraEditors.Controls
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString,
             bool visible, HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder = DevExpress.Data.ColumnSortOrder.None)
         {
-            FieldName = fieldName;
-            Caption = caption;
         }
-        public string FieldName { get; set; }
-        public string Caption { get; set; }
     }
 
     public class ChangingEventArgs : CancelEventArgs
     {
-        public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
-        public object OldValue { get; }
-        public object NewValue { get; set; }
+        public ChangingEventArgs(object newValue) { NewValue = newValue; }
+        public object NewValue { get; }
     }
 
     public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);

@@ -141,15 +141,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class CellValueChangedEventArgs : EventArgs
     {
-        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value)
-        {
-            RowHandle = rowHandle;
-            Column = column;
-            Value = value;
-        }
+        public CellValueChangedEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; }
-        public GridColumn Column { get; }
-        public object Value { get; }
     }
 
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
@@ -221,7 +214,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 col.Width = c.Width;
                 col.ReadOnly = c.OptionsColumn.ReadOnly;
                 col.SortMode = DataGridViewColumnSortMode.NotSortable;
-                col.Tag = c;
                 if (c.DisplayFormat.FormatType != FormatType.None) col.DefaultCellStyle.Format = c.DisplayFormat.FormatString;
                 grid.Columns.Add(col);
             }
@@ -234,8 +226,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             inCellEvent = true;
             try
             {
-                var column = (GridColumn)Grid.Columns[e.ColumnIndex].Tag;
-                CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, GetDataRow(e.RowIndex)[column.FieldName]));
+                CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex));
             }
             finally { inCellEvent = false; }
         }

@@ -35,7 +35,6 @@ namespace syveTix.Tests
             return (T)typeof(XFrmTimeReg).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
-        private BindingSource Sheets { get { return F<BindingSource>("zendazoTimeBindingSource"); } }
         private DataNavigator Lines { get { return F<DataNavigator>("_dataNavigatorDetails"); } }
         private string Status { get { return F<XctrStatusLine>("xctrStatusLine1").Controls[0].Text; } }
 
