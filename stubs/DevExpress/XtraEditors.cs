@@ -194,18 +194,32 @@ namespace DevExpress.XtraEditors
         public MemoEdit() : base(new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical }) { }
     }
 
+    // A box that takes a typed date (on Enter or on leaving it) and a button that drops a calendar.
+    // Mono's DateTimePicker raises no CloseUp and nothing when the day it holds is picked again,
+    // and its calendar draws no day in DejaVu Sans; this calendar uses Liberation Sans
+    // (fonts-liberation2) and raises DateSelected for any day clicked.
     public class DateEdit : BaseEdit
     {
-        readonly DateTimePicker picker;
+        readonly TextBox box;
+        readonly Button button = new Button { Text = "▼", Width = 18 };
+        readonly MonthCalendar calendar = new MonthCalendar { MaxSelectionCount = 1, Font = new Font("Liberation Sans", 8.25f) };
+        readonly ToolStripDropDown drop = new ToolStripDropDown { Padding = Padding.Empty };
 
-        public DateEdit() : this(new DateTimePicker { Format = DateTimePickerFormat.Short }) { }
+        public DateEdit() : this(new TextBox()) { }
 
-        DateEdit(DateTimePicker picker) : base(new RepositoryItemDateEdit(), picker)
+        DateEdit(TextBox box) : base(new RepositoryItemDateEdit(), box)
         {
-            this.picker = picker;
-            picker.ValueChanged += (s, e) => { if (!Showing) EditValue = picker.Value.Date; };
-            // An empty editor takes the date the calendar closes on, even the one it held.
-            picker.CloseUp += (s, e) => { if (EditValue == null) EditValue = picker.Value.Date; };
+            this.box = box;
+            Controls.Add(button);
+            drop.Items.Add(new ToolStripControlHost(calendar) { Margin = Padding.Empty, Padding = Padding.Empty });
+            box.Leave += (s, e) => TakeText();
+            box.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) TakeText(); };
+            button.Click += (s, e) =>
+            {
+                calendar.SetDate(EditValue is DateTime ? (DateTime)EditValue : DateTime.Today);
+                drop.Show(this, 0, Height);
+            };
+            calendar.DateSelected += (s, e) => { drop.Close(); EditValue = e.Start.Date; };
         }
 
         public new RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)base.Properties; } }
@@ -216,19 +230,31 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
+        void TakeText()
+        {
+            DateTime d;
+            if (!Properties.ReadOnly && DateTime.TryParse(box.Text, out d)) EditValue = d.Date;
+            Display();
+        }
+
         protected override void ShowValue()
         {
-            picker.Enabled = !Properties.ReadOnly;
-            if (EditValue is DateTime)
-            {
-                picker.Format = DateTimePickerFormat.Short;
-                picker.Value = (DateTime)EditValue;
-            }
-            else
-            {
-                picker.CustomFormat = " ";
-                picker.Format = DateTimePickerFormat.Custom;
-            }
+            box.ReadOnly = Properties.ReadOnly;
+            button.Enabled = !Properties.ReadOnly;
+            box.Text = Properties.Format(EditValue, null);
+        }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            Inner.Width = ClientSize.Width - button.Width;
+            button.Bounds = new Rectangle(Inner.Width, 0, button.Width, ClientSize.Height);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) drop.Dispose();
+            base.Dispose(disposing);
         }
     }
 
