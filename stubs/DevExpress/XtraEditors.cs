@@ -232,8 +232,9 @@ namespace DevExpress.XtraEditors
 
         void TakeText()
         {
+            // Only a changed text: the shown date drops the value's time of day.
             DateTime d;
-            if (!Properties.ReadOnly && DateTime.TryParse(box.Text, out d)) EditValue = d.Date;
+            if (box.Text != Properties.Format(EditValue, null) && DateTime.TryParse(box.Text, out d)) EditValue = d.Date;
             Display();
         }
 
@@ -249,12 +250,6 @@ namespace DevExpress.XtraEditors
             base.OnLayout(e);
             Inner.Width = ClientSize.Width - button.Width;
             button.Bounds = new Rectangle(Inner.Width, 0, button.Width, ClientSize.Height);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) drop.Dispose();
-            base.Dispose(disposing);
         }
     }
 
