@@ -954,18 +954,18 @@ namespace syveTix
         private void zendazoTimeBindingNavigatorSaveItem_Click(object sender, EventArgs e)
         {
             // Validate and EndEdit push pending editor values into the zendazoTime table first, or
-            // Update would miss them. Only the sheet table is written here; detail rows are saved
-            // from the grid navigator.
+            // Update would miss them. The sheet table is written, then its detail rows.
             this.Validate();
             this.zendazoTimeBindingSource.EndEdit();
             this.zendazoTimeTableAdapter.Update(this.dSTimeEntry.zendazoTime);
+            this.zendazoTimeDetailsBindingSource.EndEdit();
+            this.zendazoTimeDetailsTableAdapter.Update(this.dSTimeEntry.zendazoTimeDetails);
             this.xctrStatusLine1.SetSavedData();
             // Appending detail rows is turned off by the new-sheet button and turned back on only
             // after the sheet has been saved.
             this._dataNavigatorDetails.Buttons.Append.Enabled = true;
-            // Convert.ToInt32 throws FormatException when the id text is empty. It is only
-            // non-empty while a sheet is current.
-            if (Convert.ToInt32(this._zendazoTimeIdTextEdit.Text) == 0)
+            // The id text is empty while no sheet is current.
+            if (this._zendazoTimeIdTextEdit.Text.Length == 0 || Convert.ToInt32(this._zendazoTimeIdTextEdit.Text) == 0)
             {
                 this.zendazoTimeTaskTableAdapter.Fill(this.dSTimeEntry.zendazoTimeTask);
             }

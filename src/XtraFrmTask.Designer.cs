@@ -1009,6 +1009,7 @@ namespace syveTix
                 return;
             }
 
+            m_isVatReg = false;
             if (!this.dsTasks.zendazoMembers.FindByedbMemberId(Convert.ToInt32(MyLookUpEdit.EditValue)).IsedbVatRegNull())
             {
                 m_isVatReg = zendazoMembersTableAdapter.GetData().FindByedbMemberId(Convert.ToInt32(MyLookUpEdit.EditValue)).zendazoVatReg;
@@ -1046,6 +1047,7 @@ namespace syveTix
         {
             System.EventArgs e1 = null;
             zendazoTasksBindingNavigatorSaveItem_Click(sender, e1);
+            if (this.dsTasks.zendazoTasks.GetChanges() != null) return;
             Enabling(true);
             //Add One
             this.zendazoTasksBindingSource.AddNew();
@@ -1062,6 +1064,7 @@ namespace syveTix
         {
             System.EventArgs e1 = null;
             zendazoTasksBindingNavigatorSaveItem_Click(sender, e1);
+            if (this.dsTasks.zendazoTasks.GetChanges() != null) return;
             RfrmInvoice frmRecInvoice = new RfrmInvoice(System.Convert.ToInt32(TaskId.Text),-1);
             frmRecInvoice.Show();
         }
@@ -1172,6 +1175,7 @@ namespace syveTix
             _barButtonPrev.Enabled = enable;
             _barButtonSlette.Enabled = enable;
             _barButtonUtfort.Enabled = enable;
+            btnNewDetailRow.Enabled = enable;
         }
     }
 }

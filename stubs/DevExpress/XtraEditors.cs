@@ -407,6 +407,7 @@ namespace DevExpress.XtraEditors
                 case NavigatorButtonType.NextPage: s.Position = Math.Min(s.Count - 1, s.Position + PageSize); break;
                 case NavigatorButtonType.Last: s.MoveLast(); break;
                 case NavigatorButtonType.Append:
+                    if (!s.AllowNew) break;
                     var watcher = NewRowCurrent.Watch(s);
                     s.AddNew();
                     watcher.RaiseStarted(s);

@@ -89,6 +89,7 @@ namespace syveTix.Tests
             Open(tasks);
             Assert.Equal(tasks, F<BarItem>("_barButtonUtfort").Enabled);
             Assert.Equal(tasks, F<BarItem>("_barButtonNext").Enabled);
+            Assert.Equal(tasks, F<SimpleButton>("btnNewDetailRow").Enabled);
             if (!tasks) return;
             Assert.Equal("2", F<TextEdit>("TaskId").Text);
             Assert.Equal("Andre", F<MemoEdit>("memoEdit1").Text);

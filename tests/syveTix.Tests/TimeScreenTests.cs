@@ -147,6 +147,10 @@ namespace syveTix.Tests
         public void AppendedLine_StartsAtZeroSumsItsDaysAndIsWrittenByEndEdit()
         {
             Open(false);
+            // With no sheet, Lagre writes nothing and no line can be appended.
+            Lagre();
+            Lines.Buttons.DoClick(Lines.Buttons.Append);
+            Assert.Equal(0, F<BindingSource>("zendazoTimeDetailsBindingSource").Count);
             Click("bindingNavigatorAddNewItem");
             Lagre();
             Lines.Buttons.DoClick(Lines.Buttons.Append);
