@@ -887,7 +887,7 @@ namespace syveTix
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "XFrmTimeReg";
             this.Text = "Timeregistrering";
-            this.Validating += new System.ComponentModel.CancelEventHandler(this.OnValidateing);
+            this.Validating += new System.ComponentModel.CancelEventHandler(this.OnValidating);
             this.Load += new System.EventHandler(this.XFrmTimeReg_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
@@ -1094,7 +1094,7 @@ namespace syveTix
 		}
 
 
-        private void OnValidateing(object sender, System.ComponentModel.CancelEventArgs e)
+        private void OnValidating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             e.Cancel = true;
         }

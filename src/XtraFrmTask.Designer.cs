@@ -390,7 +390,7 @@ namespace syveTix
             this.fkMemberId.Properties.ValueMember = "zendazoMemberId";
             this.fkMemberId.Size = new System.Drawing.Size(359, 20);
             this.fkMemberId.TabIndex = 1;
-            this.fkMemberId.Validating += new System.ComponentModel.CancelEventHandler(this.OnValidateIng);
+            this.fkMemberId.Validating += new System.ComponentModel.CancelEventHandler(this.OnValidating);
             this.fkMemberId.EditValueChanged += new System.EventHandler(this.fkMemberId_EditValueChanged);
             // 
             // zendazoMembersBindingSource
@@ -414,7 +414,7 @@ namespace syveTix
             this.lookUpEdit2.Properties.ValueMember = "zendazoStatusId";
             this.lookUpEdit2.Size = new System.Drawing.Size(167, 20);
             this.lookUpEdit2.TabIndex = 2;
-            this.lookUpEdit2.Validating += new System.ComponentModel.CancelEventHandler(this.OnValidateIng);
+            this.lookUpEdit2.Validating += new System.ComponentModel.CancelEventHandler(this.OnValidating);
             this.lookUpEdit2.EditValueChanged += new System.EventHandler(this.lookUpEdit2_EditValueChanged);
             // 
             // zendazoStatusBindingSource
@@ -700,7 +700,7 @@ namespace syveTix
             this._barButtonAdd.Id = 3;
             this._barButtonAdd.LargeImageIndex = 8;
             this._barButtonAdd.Name = "_barButtonAdd";
-            this._barButtonAdd.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick_1);
+            this._barButtonAdd.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this._barButtonAdd_ItemClick);
             // 
             // _barButtonInvoice
             // 
@@ -709,7 +709,7 @@ namespace syveTix
             this._barButtonInvoice.Id = 6;
             this._barButtonInvoice.LargeImageIndex = 10;
             this._barButtonInvoice.Name = "_barButtonInvoice";
-            this._barButtonInvoice.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick_1);
+            this._barButtonInvoice.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this._barButtonInvoice_ItemClick);
             // 
             // _barButtonSave
             // 
@@ -717,7 +717,7 @@ namespace syveTix
             this._barButtonSave.Id = 7;
             this._barButtonSave.LargeImageIndex = 1;
             this._barButtonSave.Name = "_barButtonSave";
-            this._barButtonSave.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem4_ItemClick);
+            this._barButtonSave.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this._barButtonSave_ItemClick);
             // 
             // _barButtonUtfort
             // 
@@ -725,7 +725,7 @@ namespace syveTix
             this._barButtonUtfort.Id = 8;
             this._barButtonUtfort.LargeImageIndex = 4;
             this._barButtonUtfort.Name = "_barButtonUtfort";
-            this._barButtonUtfort.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick);
+            this._barButtonUtfort.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this._barButtonUtfort_ItemClick);
             // 
             // _barButtonEndre
             // 
@@ -733,7 +733,7 @@ namespace syveTix
             this._barButtonEndre.Id = 9;
             this._barButtonEndre.LargeImageIndex = 9;
             this._barButtonEndre.Name = "_barButtonEndre";
-            this._barButtonEndre.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick);
+            this._barButtonEndre.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this._barButtonEndre_ItemClick);
             // 
             // _barButtonSlette
             // 
@@ -741,7 +741,7 @@ namespace syveTix
             this._barButtonSlette.Id = 10;
             this._barButtonSlette.LargeImageIndex = 3;
             this._barButtonSlette.Name = "_barButtonSlette";
-            this._barButtonSlette.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem6_ItemClick);
+            this._barButtonSlette.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this._barButtonSlette_ItemClick);
             // 
             // _barButtonPrev
             // 
@@ -749,7 +749,7 @@ namespace syveTix
             this._barButtonPrev.Id = 11;
             this._barButtonPrev.LargeImageIndex = 14;
             this._barButtonPrev.Name = "_barButtonPrev";
-            this._barButtonPrev.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick_1);
+            this._barButtonPrev.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this._barButtonPrev_ItemClick);
             // 
             // _barButtonNext
             // 
@@ -757,7 +757,7 @@ namespace syveTix
             this._barButtonNext.Id = 12;
             this._barButtonNext.LargeImageIndex = 15;
             this._barButtonNext.Name = "_barButtonNext";
-            this._barButtonNext.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick_1);
+            this._barButtonNext.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this._barButtonNext_ItemClick);
             // 
             // imageCollection1
             // 
@@ -840,7 +840,7 @@ namespace syveTix
             this.LookAndFeel.UseDefaultLookAndFeel = false;
             this.Name = "XtraFrmTask";
             this.Text = "Oppgaver";
-            this.Validating += new System.ComponentModel.CancelEventHandler(this.OnValidateIng);
+            this.Validating += new System.ComponentModel.CancelEventHandler(this.OnValidating);
             this.Load += new System.EventHandler(this.XtraFrmTask_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
@@ -1025,7 +1025,7 @@ namespace syveTix
             MyRow["zendazoPrice"] = zendazoItemsTableAdapter.GetData().FindByedbItemId((int)MyLookUp.EditValue).zendazoItemPrice;
         }
 
-        private void barButtonItem4_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void _barButtonSave_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             try
             {
@@ -1043,7 +1043,7 @@ namespace syveTix
             }
         }
 
-        private void barButtonItem1_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void _barButtonAdd_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             System.EventArgs e1 = null;
             zendazoTasksBindingNavigatorSaveItem_Click(sender, e1);
@@ -1060,7 +1060,7 @@ namespace syveTix
             lookUpEdit2.EditValue = "ON";
         }
 
-        private void barButtonItem3_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void _barButtonInvoice_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             System.EventArgs e1 = null;
             zendazoTasksBindingNavigatorSaveItem_Click(sender, e1);
@@ -1111,24 +1111,24 @@ namespace syveTix
             xctrStatusLine1.SetUnsavedData();
         }
 
-        private void barButtonItem2_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void _barButtonUtfort_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             System.ComponentModel.CancelEventArgs e1 = null;
-            OnValidateIng(sender, e1);
+            OnValidating(sender, e1);
 			lookUpEdit2.EditValue = "OU";
         }
 
-        private void barButtonItem5_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void _barButtonEndre_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
 			lookUpEdit2.EditValue = "OE";
         }
 
-        private void barButtonItem6_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void _barButtonSlette_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
 			lookUpEdit2.EditValue = "OS";
         }
 
-        private void OnValidateIng(object sender, System.ComponentModel.CancelEventArgs e)
+        private void OnValidating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             if (this.fkMemberId.ItemIndex == -1) 
             {
@@ -1139,12 +1139,12 @@ namespace syveTix
             this._dxErrorProvider1.SetError(this.fkMemberId, null);
         }
 
-        private void barButtonItem2_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void _barButtonPrev_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             try
             {
                 System.ComponentModel.CancelEventArgs e1 = null;
-                OnValidateIng(sender, e1);
+                OnValidating(sender, e1);
                 zendazoTasksBindingSource.MovePrevious();
             }
             catch (Exception ex)
@@ -1153,12 +1153,12 @@ namespace syveTix
             }
         }
 
-        private void barButtonItem5_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void _barButtonNext_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             try
             {
                 System.ComponentModel.CancelEventArgs e1 = null;
-                OnValidateIng(sender, e1);
+                OnValidating(sender, e1);
                 zendazoTasksBindingSource.MoveNext();
             }
             catch (Exception ex)
