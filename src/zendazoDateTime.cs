@@ -8,16 +8,16 @@ namespace syveTix
         public static int WeekNumber_Entire4DayWeekRule(DateTime date)
         {
 
-            bool IsNewYear = false;
+            bool HasWeek53 = false;
 
 
             int DayOfTheYear = date.DayOfYear; //date is your date for which you wish to calculate the week no.
-            int OilRigWeekWeekDay = (int)new DateTime(date.Year, 1, 1).DayOfWeek;
+            int FirstDayOfTheYear = (int)new DateTime(date.Year, 1, 1).DayOfWeek;
             int LastDayOfTheYear = (int)new DateTime(date.Year, 12, 31).DayOfWeek;
 
-            if (OilRigWeekWeekDay == 0)
+            if (FirstDayOfTheYear == 0)
             {
-                OilRigWeekWeekDay = 7;
+                FirstDayOfTheYear = 7;
             }
 
 
@@ -30,38 +30,36 @@ namespace syveTix
 
 
             // Days from 1 January through the first Sunday: a Thursday start gives 8 - 4 = 4.
-            int HowOftenWeekEndDay = 8 - OilRigWeekWeekDay;
+            int DaysInFirstWeek = 8 - FirstDayOfTheYear;
 
-            if (OilRigWeekWeekDay == 4 || LastDayOfTheYear == 4)//New year is thursday or last day of the year is thursday
+            if (FirstDayOfTheYear == 4 || LastDayOfTheYear == 4)//New year is thursday or last day of the year is thursday
             {
 
-                IsNewYear = true;
+                HasWeek53 = true;
 
             }
 
-            int WeekNumber = ((int)Math.Ceiling((DayOfTheYear - HowOftenWeekEndDay) / 7d));
-
-            int myWeekNumber = WeekNumber;
+            int WeekNumber = ((int)Math.Ceiling((DayOfTheYear - DaysInFirstWeek) / 7d));
 
             // A first partial week of four or more days counts as week 1.
-            if (HowOftenWeekEndDay >= 4)
+            if (DaysInFirstWeek >= 4)
             {
-                myWeekNumber++;
+                WeekNumber++;
             }
 
-            if (myWeekNumber > 52 && IsNewYear == false)
+            if (WeekNumber > 52 && HasWeek53 == false)
             {
-                myWeekNumber = 1;
+                WeekNumber = 1;
             }
 
             // Week 0 belongs to the previous year, so the number of that year's last day is used.
-            if (myWeekNumber == 0)
+            if (WeekNumber == 0)
             {
-                myWeekNumber = WeekNumber_Entire4DayWeekRule(new DateTime(date.Year - 1, 12, 31));
+                WeekNumber = WeekNumber_Entire4DayWeekRule(new DateTime(date.Year - 1, 12, 31));
             }
 
 
-            return myWeekNumber;
+            return WeekNumber;
 
         }
     }
