@@ -16,14 +16,12 @@ namespace syveTix
         public string GetConnectionString(string connectionStringName)
         {
             string IsCrypted; 
-            string connectionString = string.Empty;
             ConnectionStringSettings connectionStringSettings;
             string value;
 
             connectionStringSettings = m_config.ConnectionStrings.ConnectionStrings[connectionStringName];
 
             //Test if the connection string must decrypted
-            connectionString = string.Empty;
             value = m_config.AppSettings.Settings["UseEncryptetConnString"].Value.ToUpper();
             if (value.CompareTo("Y") == 0)
             {
@@ -93,7 +91,7 @@ namespace syveTix
                 // Cutting at the file name keeps the folder path with its trailing backslash.
                 string My_Absolute_Path = m_config.FilePath.Remove(Pos_Search_String);
 
-                string connString=connectionStringSettings.ConnectionString.ToString();
+                string connString=connectionStringSettings.ConnectionString;
                 // Removes the placeholder's 15 characters plus the one after it, 16 in all, then
                 // inserts the folder path, which already ends with a separator.
                 Pos_DataDir = connectionStringSettings.ConnectionString.LastIndexOf(Search_DataDir);

@@ -994,27 +994,26 @@ namespace syveTix
                 return;
             }
             DevExpress.XtraEditors.DateEdit de = (DevExpress.XtraEditors.DateEdit)sender;
-            int rTemp = zendazoDateTime.WeekNumber_Entire4DayWeekRule(de.DateTime);
-            this.zendazoWeekNumTextEdit.Text = rTemp.ToString();
-            int ifrom = 0;
+            this.zendazoWeekNumTextEdit.Text = zendazoDateTime.WeekNumber_Entire4DayWeekRule(de.DateTime).ToString();
+            int offsetToMonday = 0;
             // The offset moves the picked date back to the Monday of its week. Thursday gives -3,
             // so StartDato is the Monday three days earlier and Slutt Dato is the Sunday six days
             // after that.
             if (de.DateTime.DayOfWeek == System.DayOfWeek.Monday)
-                ifrom = 0;
+                offsetToMonday = 0;
             else if (de.DateTime.DayOfWeek == System.DayOfWeek.Tuesday)
-                ifrom = -1;
+                offsetToMonday = -1;
             else if (de.DateTime.DayOfWeek == System.DayOfWeek.Wednesday)
-                ifrom = -2;
+                offsetToMonday = -2;
             else if (de.DateTime.DayOfWeek == System.DayOfWeek.Thursday)
-                ifrom = -3;
+                offsetToMonday = -3;
             else if (de.DateTime.DayOfWeek == System.DayOfWeek.Friday)
-                ifrom = -4;
+                offsetToMonday = -4;
             else if (de.DateTime.DayOfWeek == System.DayOfWeek.Saturday)
-                ifrom = -5;
+                offsetToMonday = -5;
             else if (de.DateTime.DayOfWeek == System.DayOfWeek.Sunday)
-                ifrom = -6;
-            _zendazoDateTimeFromDateEdit.DateTime = de.DateTime.AddDays(ifrom);
+                offsetToMonday = -6;
+            _zendazoDateTimeFromDateEdit.DateTime = de.DateTime.AddDays(offsetToMonday);
             _zendazoDateTimeTODateEdit.DateTime = _zendazoDateTimeFromDateEdit.DateTime.AddDays(6);
             this.xctrStatusLine1.SetUnsavedData();
 
@@ -1023,7 +1022,7 @@ namespace syveTix
 
 		private void TimeDetailsCellHasChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
 		{
-			System.Data.DataRow r = (System.Data.DataRow)this.gridView1.GetDataRow(e.RowHandle);
+			System.Data.DataRow r = this.gridView1.GetDataRow(e.RowHandle);
 			// A row whose total is still DBNull did not go through InitNewTimeDetailsRow, so it is
 			// skipped and keeps its null total.
 			if (r["zendazoCountTimes"] == System.DBNull.Value)
@@ -1078,7 +1077,7 @@ namespace syveTix
 
 		private void InitNewTimeDetailsRow(object sender, DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs e)
 		{
-			System.Data.DataRow r = (System.Data.DataRow)gridView1.GetDataRow(e.RowHandle);
+			System.Data.DataRow r = gridView1.GetDataRow(e.RowHandle);
 			
 			// All day columns and the total start at zero, so the sum in TimeDetailsCellHasChanged
 			// finds no DBNull on a new row.

@@ -926,7 +926,6 @@ namespace syveTix
         }
         private void SetPositions()
         {
-            int i = zendazoTasksBindingSource.Position;
             zendazoTasksBindingSource.Position =  zendazoTasksBindingSource.Count - 1;
         }
 
@@ -938,8 +937,7 @@ namespace syveTix
 
         private void Celle(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
-            int intFocusedRow = e.RowHandle;
-            DataRow MyRow = gridView1.GetDataRow(intFocusedRow);
+            DataRow MyRow = gridView1.GetDataRow(e.RowHandle);
             if ((MyRow["zendazoPrice"] != DBNull.Value) && (MyRow["zendazoCount"] != DBNull.Value))
             {
                 MyRow["zendazoAmount"] = Convert.ToDecimal(MyRow["zendazoPrice"]) * Convert.ToDecimal(MyRow["zendazoCount"]);
@@ -958,12 +956,8 @@ namespace syveTix
 
         private void AddRow(DevExpress.XtraGrid.Views.Grid.GridView view)
         {
-            int i = view.FocusedRowHandle;
-            if (i < 0)
-                i = view.GetDataRowHandleByGroupRowHandle(i);
             view.AddNewRow();
-            int focusedRow = view.FocusedRowHandle;
-            DataRow MyRow = view.GetDataRow(focusedRow);
+            DataRow MyRow = view.GetDataRow(view.FocusedRowHandle);
 
             MyRow["fk_zendazoItemId"] = 1;
             MyRow["zendazoPrice"] = zendazoItemsTableAdapter.GetData().FindByedbItemId(1).zendazoItemPrice;
@@ -1045,8 +1039,7 @@ namespace syveTix
 
         private void _barButtonAdd_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            System.EventArgs e1 = null;
-            zendazoTasksBindingNavigatorSaveItem_Click(sender, e1);
+            zendazoTasksBindingNavigatorSaveItem_Click(sender, null);
             if (this.dsTasks.zendazoTasks.GetChanges() != null) return;
             Enabling(true);
             //Add One
@@ -1062,8 +1055,7 @@ namespace syveTix
 
         private void _barButtonInvoice_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            System.EventArgs e1 = null;
-            zendazoTasksBindingNavigatorSaveItem_Click(sender, e1);
+            zendazoTasksBindingNavigatorSaveItem_Click(sender, null);
             if (this.dsTasks.zendazoTasks.GetChanges() != null) return;
             RfrmInvoice frmRecInvoice = new RfrmInvoice(System.Convert.ToInt32(TaskId.Text),-1);
             frmRecInvoice.Show();
@@ -1113,8 +1105,7 @@ namespace syveTix
 
         private void _barButtonUtfort_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            System.ComponentModel.CancelEventArgs e1 = null;
-            OnValidating(sender, e1);
+            OnValidating(sender, null);
 			lookUpEdit2.EditValue = "OU";
         }
 
@@ -1143,8 +1134,7 @@ namespace syveTix
         {
             try
             {
-                System.ComponentModel.CancelEventArgs e1 = null;
-                OnValidating(sender, e1);
+                OnValidating(sender, null);
                 zendazoTasksBindingSource.MovePrevious();
             }
             catch (Exception ex)
@@ -1157,8 +1147,7 @@ namespace syveTix
         {
             try
             {
-                System.ComponentModel.CancelEventArgs e1 = null;
-                OnValidating(sender, e1);
+                OnValidating(sender, null);
                 zendazoTasksBindingSource.MoveNext();
             }
             catch (Exception ex)

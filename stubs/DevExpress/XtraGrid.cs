@@ -264,9 +264,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             return rowHandle >= 0 && rowHandle < rows.Count ? (rows.List[rowHandle] as DataRowView)?.Row : null;
         }
 
-        // There is no grouping, so every handle is already a data row's handle.
-        public int GetDataRowHandleByGroupRowHandle(int rowHandle) { return rowHandle; }
-
         public void AddNewRow()
         {
             Grid.EndEdit();
