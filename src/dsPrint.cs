@@ -137,13 +137,13 @@ namespace syveTix {
             private global::System.Data.DataColumn columnedbVatReg;
             private global::System.Data.DataColumn columnedbEmail;
             
-            private zendazoMembersOwnerRowChangeEventHandler aa;
+            private zendazoMembersOwnerRowChangeEventHandler eventedbMembersOwnerRowChanging;
             
-            private zendazoMembersOwnerRowChangeEventHandler ab;
+            private zendazoMembersOwnerRowChangeEventHandler eventedbMembersOwnerRowChanged;
             
-            private zendazoMembersOwnerRowChangeEventHandler ac;
+            private zendazoMembersOwnerRowChangeEventHandler eventedbMembersOwnerRowDeleting;
             
-            private zendazoMembersOwnerRowChangeEventHandler ad;
+            private zendazoMembersOwnerRowChangeEventHandler eventedbMembersOwnerRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public zendazoMembersOwnerDataTable() {
@@ -333,16 +333,16 @@ namespace syveTix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ab != null)) {
-                    this.ab(this, new zendazoMembersOwnerRowChangeEvent(((zendazoMembersOwnerRow)(e.Row)), e.Action));
+                if ((this.eventedbMembersOwnerRowChanged != null)) {
+                    this.eventedbMembersOwnerRowChanged(this, new zendazoMembersOwnerRowChangeEvent(((zendazoMembersOwnerRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.aa != null)) {
-                    this.aa(this, new zendazoMembersOwnerRowChangeEvent(((zendazoMembersOwnerRow)(e.Row)), e.Action));
+                if ((this.eventedbMembersOwnerRowChanging != null)) {
+                    this.eventedbMembersOwnerRowChanging(this, new zendazoMembersOwnerRowChangeEvent(((zendazoMembersOwnerRow)(e.Row)), e.Action));
                 }
             }
             
@@ -352,16 +352,16 @@ namespace syveTix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ad != null)) {
-                    this.ad(this, new zendazoMembersOwnerRowChangeEvent(((zendazoMembersOwnerRow)(e.Row)), e.Action));
+                if ((this.eventedbMembersOwnerRowDeleted != null)) {
+                    this.eventedbMembersOwnerRowDeleted(this, new zendazoMembersOwnerRowChangeEvent(((zendazoMembersOwnerRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ac != null)) {
-                    this.ac(this, new zendazoMembersOwnerRowChangeEvent(((zendazoMembersOwnerRow)(e.Row)), e.Action));
+                if ((this.eventedbMembersOwnerRowDeleting != null)) {
+                    this.eventedbMembersOwnerRowDeleting(this, new zendazoMembersOwnerRowChangeEvent(((zendazoMembersOwnerRow)(e.Row)), e.Action));
                 }
             }
             
@@ -769,8 +769,8 @@ namespace syveTix {
             }
             
             /// <summary>
-            /// base.Clone copies the schema into a fresh instance from CreateInstance. Its fields
-            /// are still unset at that point, so InitVars must run before the clone is returned.
+            /// base.Clone copies the schema into a fresh instance from CreateInstance. InitVars
+            /// must run so the clone's column fields point at its own columns.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {

@@ -484,7 +484,7 @@ WHERE  [fk_zendazoMemberRoleId] <> 'MM'";
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
-        public virtual MembersDataSet.zendazoMembersDataTable GetDataBYValidRole() {
+        public virtual MembersDataSet.zendazoMembersDataTable GetDataByValidRole() {
             this.Adapter.SelectCommand = this.CommandCollection[2];
             MembersDataSet.zendazoMembersDataTable dataTable = new MembersDataSet.zendazoMembersDataTable();
             this.Adapter.Fill(dataTable);
