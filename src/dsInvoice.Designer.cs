@@ -326,7 +326,7 @@ namespace syveTix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public System.DateTime zendazoInvoiceLastChangedDate {
+            public global::System.DateTime zendazoInvoiceLastChangedDate {
                 get {
                     try {
                         return ((global::System.DateTime)(this[this.tableedbInvoice.zendazoInvoiceLastChangedDateColumn]));

@@ -28,7 +28,7 @@ namespace syveTix.dsInvoiceTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.SqlServerCe.SqlCeDataAdapter Adapter {
             get {
-                if ((object.ReferenceEquals(this._adapter, null))) {
+                if ((this._adapter == null)) {
                     this.InitAdapter();
                 }
                 return this._adapter;
@@ -38,7 +38,7 @@ namespace syveTix.dsInvoiceTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal global::System.Data.SqlServerCe.SqlCeConnection Connection {
             get {
-                if ((object.ReferenceEquals(this._connection, null))) {
+                if ((this._connection == null)) {
                     this.InitConnection();
                 }
                 return this._connection;

@@ -315,19 +315,19 @@ namespace syveTix.dsTasksTableAdapters {
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Delete, true)]
         public virtual int Delete(int p1) {
-            ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.DeleteCommand)).Parameters[0].Value = ((int)(p1));
-            global::System.Data.ConnectionState previousConnectionState = ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.DeleteCommand)).Connection.State;
-            if (((((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.DeleteCommand)).Connection.State & global::System.Data.ConnectionState.Open) 
+            this.Adapter.DeleteCommand.Parameters[0].Value = ((int)(p1));
+            global::System.Data.ConnectionState previousConnectionState = this.Adapter.DeleteCommand.Connection.State;
+            if (((this.Adapter.DeleteCommand.Connection.State & global::System.Data.ConnectionState.Open) 
                         != global::System.Data.ConnectionState.Open)) {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.DeleteCommand)).Connection.Open();
+                this.Adapter.DeleteCommand.Connection.Open();
             }
             int returnValue;
             try {
-                returnValue = ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.DeleteCommand)).ExecuteNonQuery();
+                returnValue = this.Adapter.DeleteCommand.ExecuteNonQuery();
             }
             finally {
                 if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
-                    ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.DeleteCommand)).Connection.Close();
+                    this.Adapter.DeleteCommand.Connection.Close();
                 }
             }
             return returnValue;
@@ -337,63 +337,63 @@ namespace syveTix.dsTasksTableAdapters {
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Insert, true)]
         public virtual int Insert(int p1, string p2, System.Nullable<System.DateTime> p3, System.Nullable<System.DateTime> p4, int p5, System.Nullable<decimal> p6, System.Nullable<decimal> p7, System.Nullable<decimal> p8, System.Nullable<int> p9, byte p10) {
-            ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.InsertCommand)).Parameters[0].Value = ((int)(p1));
+            this.Adapter.InsertCommand.Parameters[0].Value = ((int)(p1));
             if ((p2 == null)) {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.InsertCommand)).Parameters[1].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.InsertCommand)).Parameters[1].Value = ((string)(p2));
+                this.Adapter.InsertCommand.Parameters[1].Value = ((string)(p2));
             }
             if ((p3.HasValue == true)) {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.InsertCommand)).Parameters[2].Value = ((System.DateTime)(p3.Value));
+                this.Adapter.InsertCommand.Parameters[2].Value = ((System.DateTime)(p3.Value));
             }
             else {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.InsertCommand)).Parameters[2].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
             if ((p4.HasValue == true)) {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.InsertCommand)).Parameters[3].Value = ((System.DateTime)(p4.Value));
+                this.Adapter.InsertCommand.Parameters[3].Value = ((System.DateTime)(p4.Value));
             }
             else {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.InsertCommand)).Parameters[3].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
-            ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.InsertCommand)).Parameters[4].Value = ((int)(p5));
+            this.Adapter.InsertCommand.Parameters[4].Value = ((int)(p5));
             if ((p6.HasValue == true)) {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.InsertCommand)).Parameters[5].Value = ((decimal)(p6.Value));
+                this.Adapter.InsertCommand.Parameters[5].Value = ((decimal)(p6.Value));
             }
             else {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.InsertCommand)).Parameters[5].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[5].Value = global::System.DBNull.Value;
             }
             if ((p7.HasValue == true)) {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.InsertCommand)).Parameters[6].Value = ((decimal)(p7.Value));
+                this.Adapter.InsertCommand.Parameters[6].Value = ((decimal)(p7.Value));
             }
             else {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.InsertCommand)).Parameters[6].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[6].Value = global::System.DBNull.Value;
             }
             if ((p8.HasValue == true)) {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.InsertCommand)).Parameters[7].Value = ((decimal)(p8.Value));
+                this.Adapter.InsertCommand.Parameters[7].Value = ((decimal)(p8.Value));
             }
             else {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.InsertCommand)).Parameters[7].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[7].Value = global::System.DBNull.Value;
             }
             if ((p9.HasValue == true)) {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.InsertCommand)).Parameters[8].Value = ((int)(p9.Value));
+                this.Adapter.InsertCommand.Parameters[8].Value = ((int)(p9.Value));
             }
             else {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.InsertCommand)).Parameters[8].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[8].Value = global::System.DBNull.Value;
             }
-            ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.InsertCommand)).Parameters[9].Value = ((byte)(p10));
-            global::System.Data.ConnectionState previousConnectionState = ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.InsertCommand)).Connection.State;
-            if (((((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.InsertCommand)).Connection.State & global::System.Data.ConnectionState.Open) 
+            this.Adapter.InsertCommand.Parameters[9].Value = ((byte)(p10));
+            global::System.Data.ConnectionState previousConnectionState = this.Adapter.InsertCommand.Connection.State;
+            if (((this.Adapter.InsertCommand.Connection.State & global::System.Data.ConnectionState.Open) 
                         != global::System.Data.ConnectionState.Open)) {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.InsertCommand)).Connection.Open();
+                this.Adapter.InsertCommand.Connection.Open();
             }
             int returnValue;
             try {
-                returnValue = ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.InsertCommand)).ExecuteNonQuery();
+                returnValue = this.Adapter.InsertCommand.ExecuteNonQuery();
             }
             finally {
                 if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
-                    ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.InsertCommand)).Connection.Close();
+                    this.Adapter.InsertCommand.Connection.Close();
                 }
             }
             return returnValue;
@@ -414,64 +414,64 @@ namespace syveTix.dsTasksTableAdapters {
                     System.Nullable<int> p9, 
                     byte p10, 
                     int p11) {
-            ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).Parameters[0].Value = ((int)(p1));
+            this.Adapter.UpdateCommand.Parameters[0].Value = ((int)(p1));
             if ((p2 == null)) {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).Parameters[1].Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).Parameters[1].Value = ((string)(p2));
+                this.Adapter.UpdateCommand.Parameters[1].Value = ((string)(p2));
             }
             if ((p3.HasValue == true)) {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).Parameters[2].Value = ((System.DateTime)(p3.Value));
+                this.Adapter.UpdateCommand.Parameters[2].Value = ((System.DateTime)(p3.Value));
             }
             else {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).Parameters[2].Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
             if ((p4.HasValue == true)) {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).Parameters[3].Value = ((System.DateTime)(p4.Value));
+                this.Adapter.UpdateCommand.Parameters[3].Value = ((System.DateTime)(p4.Value));
             }
             else {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).Parameters[3].Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
-            ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).Parameters[4].Value = ((int)(p5));
+            this.Adapter.UpdateCommand.Parameters[4].Value = ((int)(p5));
             if ((p6.HasValue == true)) {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).Parameters[5].Value = ((decimal)(p6.Value));
+                this.Adapter.UpdateCommand.Parameters[5].Value = ((decimal)(p6.Value));
             }
             else {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).Parameters[5].Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[5].Value = global::System.DBNull.Value;
             }
             if ((p7.HasValue == true)) {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).Parameters[6].Value = ((decimal)(p7.Value));
+                this.Adapter.UpdateCommand.Parameters[6].Value = ((decimal)(p7.Value));
             }
             else {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).Parameters[6].Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[6].Value = global::System.DBNull.Value;
             }
             if ((p8.HasValue == true)) {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).Parameters[7].Value = ((decimal)(p8.Value));
+                this.Adapter.UpdateCommand.Parameters[7].Value = ((decimal)(p8.Value));
             }
             else {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).Parameters[7].Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[7].Value = global::System.DBNull.Value;
             }
             if ((p9.HasValue == true)) {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).Parameters[8].Value = ((int)(p9.Value));
+                this.Adapter.UpdateCommand.Parameters[8].Value = ((int)(p9.Value));
             }
             else {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).Parameters[8].Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[8].Value = global::System.DBNull.Value;
             }
-            ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).Parameters[9].Value = ((byte)(p10));
-            ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).Parameters[10].Value = ((int)(p11));
-            global::System.Data.ConnectionState previousConnectionState = ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).Connection.State;
-            if (((((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).Connection.State & global::System.Data.ConnectionState.Open) 
+            this.Adapter.UpdateCommand.Parameters[9].Value = ((byte)(p10));
+            this.Adapter.UpdateCommand.Parameters[10].Value = ((int)(p11));
+            global::System.Data.ConnectionState previousConnectionState = this.Adapter.UpdateCommand.Connection.State;
+            if (((this.Adapter.UpdateCommand.Connection.State & global::System.Data.ConnectionState.Open) 
                         != global::System.Data.ConnectionState.Open)) {
-                ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).Connection.Open();
+                this.Adapter.UpdateCommand.Connection.Open();
             }
             int returnValue;
             try {
-                returnValue = ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).ExecuteNonQuery();
+                returnValue = this.Adapter.UpdateCommand.ExecuteNonQuery();
             }
             finally {
                 if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
-                    ((global::System.Data.SqlServerCe.SqlCeCommand)(this.Adapter.UpdateCommand)).Connection.Close();
+                    this.Adapter.UpdateCommand.Connection.Close();
                 }
             }
             return returnValue;
