@@ -14,10 +14,6 @@ namespace System.Data.SqlServerCe
         private string connectionString = string.Empty;
         private SqliteConnection connection;
 
-        public SqlCeConnection()
-        {
-        }
-
         public override string ConnectionString
         {
             get { return connectionString; }

@@ -348,17 +348,17 @@ namespace DevExpress.XtraEditors
             for (int i = 0; i < texts.Length; i++) All[i] = new NavigatorButton((NavigatorButtonType)i, texts[i]);
         }
 
-        public NavigatorButton First { get { return All[0]; } }
-        public NavigatorButton PrevPage { get { return All[1]; } }
-        public NavigatorButton Prev { get { return All[2]; } }
-        public NavigatorButton Next { get { return All[3]; } }
-        public NavigatorButton NextPage { get { return All[4]; } }
-        public NavigatorButton Last { get { return All[5]; } }
-        public NavigatorButton Append { get { return All[6]; } }
-        public NavigatorButton Remove { get { return All[7]; } }
-        public NavigatorButton EndEdit { get { return All[8]; } }
+        public NavigatorButton First { get { return All[(int)NavigatorButtonType.First]; } }
+        public NavigatorButton PrevPage { get { return All[(int)NavigatorButtonType.PrevPage]; } }
+        public NavigatorButton Prev { get { return All[(int)NavigatorButtonType.Prev]; } }
+        public NavigatorButton Next { get { return All[(int)NavigatorButtonType.Next]; } }
+        public NavigatorButton NextPage { get { return All[(int)NavigatorButtonType.NextPage]; } }
+        public NavigatorButton Last { get { return All[(int)NavigatorButtonType.Last]; } }
+        public NavigatorButton Append { get { return All[(int)NavigatorButtonType.Append]; } }
+        public NavigatorButton Remove { get { return All[(int)NavigatorButtonType.Remove]; } }
+        public NavigatorButton EndEdit { get { return All[(int)NavigatorButtonType.EndEdit]; } }
 
-        // Presses a button: ButtonClick first, then, unless handled, the button's work.
+        // Presses a button: ButtonClick first, then the button's work.
         public void DoClick(NavigatorButton button) { owner.Press(button); }
     }
 
@@ -366,7 +366,6 @@ namespace DevExpress.XtraEditors
     {
         public NavigatorButtonClickEventArgs(NavigatorButton button) { Button = button; }
         public NavigatorButton Button { get; }
-        public bool Handled { get; set; }
     }
 
     public delegate void NavigatorButtonClickEventHandler(object sender, NavigatorButtonClickEventArgs e);
@@ -396,7 +395,6 @@ namespace DevExpress.XtraEditors
         {
             var a = new NavigatorButtonClickEventArgs(button);
             ButtonClick?.Invoke(this, a);
-            if (a.Handled) return;
             var s = (BindingSource)DataSource;
             switch (button.ButtonType)
             {

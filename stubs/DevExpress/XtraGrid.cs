@@ -172,7 +172,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event InitNewRowEventHandler InitNewRow;
 
         DataGridView Grid { get { return GridControl.Grid; } }
-        CurrencyManager Rows { get { return (CurrencyManager)GridControl.BindingContext[GridControl.DataSource]; } }
+        CurrencyManager Manager { get { return (CurrencyManager)GridControl.BindingContext[GridControl.DataSource]; } }
 
         internal void Attach(GridControl control)
         {
@@ -243,31 +243,30 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void StartRow()
         {
-            int handle = Rows.Position;
-            var row = handle >= 0 ? Rows.List[handle] as DataRowView : null;
+            int handle = Manager.Position;
+            var row = handle >= 0 ? Manager.List[handle] as DataRowView : null;
             if (row == null || !row.IsNew || row == started) return;
             started = row;
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(handle));
         }
 
-        public int RowCount { get { return Rows.Count; } }
+        public int RowCount { get { return Manager.Count; } }
 
         public int FocusedRowHandle
         {
-            get { return Rows.Count > 0 ? Rows.Position : GridControl.InvalidRowHandle; }
-            set { Rows.Position = value; }
+            get { return Manager.Count > 0 ? Manager.Position : GridControl.InvalidRowHandle; }
         }
 
         public DataRow GetDataRow(int rowHandle)
         {
-            var rows = Rows;
-            return rowHandle >= 0 && rowHandle < rows.Count ? (rows.List[rowHandle] as DataRowView)?.Row : null;
+            var manager = Manager;
+            return rowHandle >= 0 && rowHandle < manager.Count ? (manager.List[rowHandle] as DataRowView)?.Row : null;
         }
 
         public void AddNewRow()
         {
             Grid.EndEdit();
-            Rows.AddNew();
+            Manager.AddNew();
             StartRow();
         }
 
@@ -275,20 +274,20 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             // Inside CellValueChanged the grid is still ending that edit.
             if (!inCellEvent) Grid.EndEdit();
-            Rows.EndCurrentEdit();
+            Manager.EndCurrentEdit();
         }
 
         public void ShowEditor()
         {
             if (Grid.CurrentCell == null && Grid.Rows.Count > 0 && Grid.Columns.Count > 0)
-                Grid.CurrentCell = Grid[0, Rows.Position];
+                Grid.CurrentCell = Grid[0, Manager.Position];
             Grid.BeginEdit(true);
         }
 
         public void DeleteSelectedRows()
         {
-            var rows = Rows;
-            if (rows.Count > 0) rows.RemoveAt(rows.Position);
+            var manager = Manager;
+            if (manager.Count > 0) manager.RemoveAt(manager.Position);
         }
     }
 }
