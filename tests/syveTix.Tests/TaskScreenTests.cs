@@ -33,27 +33,27 @@ namespace syveTix.Tests
             Application.DoEvents();
         }
 
-        private T F<T>(string name, object owner = null)
+        private T Field<T>(string name, object owner = null)
         {
             owner = owner ?? form;
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
-        private DataRowView Task { get { return (DataRowView)F<BindingSource>("zendazoTasksBindingSource").Current; } }
-        private DataGridView Grid { get { return F<Control>("zendazoTaskDetailsGridControl").Controls.OfType<DataGridView>().First(); } }
+        private DataRowView Task { get { return (DataRowView)Field<BindingSource>("zendazoTasksBindingSource").Current; } }
+        private DataGridView Grid { get { return Field<Control>("zendazoTaskDetailsGridControl").Controls.OfType<DataGridView>().First(); } }
         private DataRow Line(int i) { return ((DataRowView)Grid.Rows[i].DataBoundItem).Row; }
-        private string Status { get { return F<XctrStatusLine>("xctrStatusLine1").Controls[0].Text; } }
+        private string Status { get { return Field<XctrStatusLine>("xctrStatusLine1").Controls[0].Text; } }
         private const string Saved = "Alle data er lagret", Unsaved = "Endringer er ikke lagret";
 
         private void Click(string item)
         {
-            F<BarItem>(item).PerformClick();
+            Field<BarItem>(item).PerformClick();
             Application.DoEvents();
         }
 
         private void Press(string button)
         {
-            F<SimpleButton>(button).PerformClick();
+            Field<SimpleButton>(button).PerformClick();
             Application.DoEvents();
         }
 
@@ -87,15 +87,15 @@ namespace syveTix.Tests
         public void Opening_ShowsTheLastTaskWithItsOwnerStatusAndLines_OrTurnsStatusOffWithoutTasks(bool tasks)
         {
             Open(tasks);
-            Assert.Equal(tasks, F<BarItem>("_barButtonUtfort").Enabled);
-            Assert.Equal(tasks, F<BarItem>("_barButtonNext").Enabled);
-            Assert.Equal(tasks, F<SimpleButton>("btnNewDetailRow").Enabled);
+            Assert.Equal(tasks, Field<BarItem>("_barButtonUtfort").Enabled);
+            Assert.Equal(tasks, Field<BarItem>("_barButtonNext").Enabled);
+            Assert.Equal(tasks, Field<SimpleButton>("btnNewDetailRow").Enabled);
             if (!tasks) return;
-            Assert.Equal("2", F<TextEdit>("TaskId").Text);
-            Assert.Equal("Andre", F<MemoEdit>("memoEdit1").Text);
-            Assert.Equal("Eier AS", F<LookUpEdit>("fkMemberId").Text);
-            Assert.Equal(2, F<BindingSource>("zendazoMembersBindingSource").Count);
-            Assert.Equal("OE", F<LookUpEdit>("lookUpEdit2").EditValue);
+            Assert.Equal("2", Field<TextEdit>("TaskId").Text);
+            Assert.Equal("Andre", Field<MemoEdit>("memoEdit1").Text);
+            Assert.Equal("Eier AS", Field<LookUpEdit>("fkMemberId").Text);
+            Assert.Equal(2, Field<BindingSource>("zendazoMembersBindingSource").Count);
+            Assert.Equal("OE", Field<LookUpEdit>("lookUpEdit2").EditValue);
             Assert.Equal(new[] { "a", "b" }, new[] { Line(0)["zendazoDetails"], Line(1)["zendazoDetails"] });
             Assert.Equal("", Status);
         }
@@ -104,7 +104,7 @@ namespace syveTix.Tests
         public void Ny_SavesTheTaskThenStartsANewOne_LagreWritesIt()
         {
             Open();
-            F<MemoEdit>("memoEdit1").EditValue = "Endret";
+            Field<MemoEdit>("memoEdit1").EditValue = "Endret";
             Click("_barButtonAdd");
             Assert.Equal("Endret", Db("SELECT zendazoTaskDescr FROM zendazoTasks WHERE zendazoTaskId = 2"));
             Assert.Equal(DateTime.Today, Task["zendazoDateCreated"]);
@@ -114,8 +114,8 @@ namespace syveTix.Tests
             Assert.Equal(0, Grid.Rows.Count);
             Assert.Equal(Unsaved, Status);
 
-            F<LookUpEdit>("fkMemberId").EditValue = 3;
-            F<MemoEdit>("memoEdit1").EditValue = "Ny jobb";
+            Field<LookUpEdit>("fkMemberId").EditValue = 3;
+            Field<MemoEdit>("memoEdit1").EditValue = "Ny jobb";
             Click("_barButtonSave");
             Assert.Equal(Saved, Status);
             Assert.Equal(3L, Db("SELECT COUNT(*) FROM zendazoTasks"));
@@ -129,7 +129,7 @@ namespace syveTix.Tests
             Open();
             Click("_barButtonAdd");
             Click("_barButtonUtfort");
-            Assert.Equal("Oppgaveeier er ikke valgt", F<DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider>("_dxErrorProvider1").GetError(F<LookUpEdit>("fkMemberId")));
+            Assert.Equal("Oppgaveeier er ikke valgt", Field<DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider>("_dxErrorProvider1").GetError(Field<LookUpEdit>("fkMemberId")));
             string caption = null;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -149,8 +149,8 @@ namespace syveTix.Tests
         {
             Open(false);
             Click("_barButtonAdd");
-            F<LookUpEdit>("fkMemberId").EditValue = 1;
-            F<MemoEdit>("memoEdit1").EditValue = "Ny jobb";
+            Field<LookUpEdit>("fkMemberId").EditValue = 1;
+            Field<MemoEdit>("memoEdit1").EditValue = "Ny jobb";
             Press("btnNewDetailRow");
             Assert.Equal(1L, Db("SELECT COUNT(*) FROM zendazoTasks WHERE fk_zendazoMemberId = 1 AND zendazoTaskDescr = 'Ny jobb'"));
             DataRow line = Line(0);
@@ -169,8 +169,8 @@ namespace syveTix.Tests
         public void Lines_ItemPutsItsPrice_PriceAndCountGiveAmountAndVat(int owner, int item, decimal price, decimal amount, decimal vat)
         {
             Open();
-            F<LookUpEdit>("fkMemberId").EditValue = 3;
-            F<LookUpEdit>("fkMemberId").EditValue = owner;
+            Field<LookUpEdit>("fkMemberId").EditValue = 3;
+            Field<LookUpEdit>("fkMemberId").EditValue = owner;
             Edit(1, "Enhet", item);
             Assert.Equal(price, Line(1)["zendazoPrice"]);
             Edit(1, "Antall", 3);
@@ -203,9 +203,9 @@ namespace syveTix.Tests
             Click("_barButtonUtfort");
             Click(button);
             Assert.Equal(status, Task["fk_zendazoStatusId"]);
-            Assert.Equal(lines, F<Control>("zendazoTaskDetailsGridControl").Enabled);
-            Assert.Equal(lines, F<SimpleButton>("btnNewDetailRow").Enabled);
-            Assert.Equal(faktura, F<BarItem>("_barButtonInvoice").Enabled);
+            Assert.Equal(lines, Field<Control>("zendazoTaskDetailsGridControl").Enabled);
+            Assert.Equal(lines, Field<SimpleButton>("btnNewDetailRow").Enabled);
+            Assert.Equal(faktura, Field<BarItem>("_barButtonInvoice").Enabled);
             Assert.Equal(Unsaved, Status);
             Click("_barButtonSave");
             Assert.Equal(status, Db("SELECT fk_zendazoStatusId FROM zendazoTasks WHERE zendazoTaskId = 2"));
@@ -216,10 +216,10 @@ namespace syveTix.Tests
         {
             Open();
             Click("_barButtonPrev");
-            Assert.Equal("Første", F<MemoEdit>("memoEdit1").Text);
+            Assert.Equal("Første", Field<MemoEdit>("memoEdit1").Text);
             Assert.Equal(0, Grid.Rows.Count);
             Click("_barButtonNext");
-            Assert.Equal("Andre", F<MemoEdit>("memoEdit1").Text);
+            Assert.Equal("Andre", Field<MemoEdit>("memoEdit1").Text);
             Assert.Equal(2, Grid.Rows.Count);
         }
 
@@ -232,10 +232,10 @@ namespace syveTix.Tests
             Assert.Equal("OU", Db("SELECT fk_zendazoStatusId FROM zendazoTasks WHERE zendazoTaskId = 2"));
             Assert.Equal(Saved, Status);
             RfrmInvoice invoice = Application.OpenForms.OfType<RfrmInvoice>().Single();
-            Assert.Equal(1345m, F<TextEdit>("zendazoSumPaymentTextEdit", invoice).EditValue);
-            Assert.Equal(325m, F<TextEdit>("zendazoSumPaymentTaxTextEdit", invoice).EditValue);
-            F<LookUpEdit>("fkMemberTo", invoice).EditValue = 2;
-            F<SimpleButton>("btnSave", invoice).PerformClick();
+            Assert.Equal(1345m, Field<TextEdit>("zendazoSumPaymentTextEdit", invoice).EditValue);
+            Assert.Equal(325m, Field<TextEdit>("zendazoSumPaymentTaxTextEdit", invoice).EditValue);
+            Field<LookUpEdit>("fkMemberTo", invoice).EditValue = 2;
+            Field<SimpleButton>("btnSave", invoice).PerformClick();
             Assert.Equal(1670.0, Convert.ToDouble(Db("SELECT zendazoSumInvoiceAmount FROM zendazoInvoice WHERE fk_zendazoTaskId = 2 AND fk_zendazoMemberTo = 2")));
         }
     }

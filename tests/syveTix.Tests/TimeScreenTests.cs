@@ -30,17 +30,17 @@ namespace syveTix.Tests
             Application.DoEvents();
         }
 
-        private T F<T>(string name)
+        private T Field<T>(string name)
         {
             return (T)typeof(XFrmTimeReg).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
-        private DataNavigator Lines { get { return F<DataNavigator>("_dataNavigatorDetails"); } }
-        private string Status { get { return F<XctrStatusLine>("xctrStatusLine1").Controls[0].Text; } }
+        private DataNavigator Lines { get { return Field<DataNavigator>("_dataNavigatorDetails"); } }
+        private string Status { get { return Field<XctrStatusLine>("xctrStatusLine1").Controls[0].Text; } }
 
         private void Click(string button)
         {
-            F<ToolStripButton>(button).PerformClick();
+            Field<ToolStripButton>(button).PerformClick();
             Application.DoEvents();
         }
 
@@ -65,13 +65,13 @@ namespace syveTix.Tests
         public void Opening_ListsSheetsLookupsAndTheCurrentSheetsLines()
         {
             Open();
-            Assert.Equal("of 2", F<ToolStripLabel>("bindingNavigatorCountItem").Text);
-            Assert.Equal("Uke 10", F<TextBox>("zendazoTimeDescrTextBox").Text);
-            Assert.Equal(2, F<BindingSource>("zendazoMembersBindingSource").Count);
-            Assert.Equal(3, F<BindingSource>("zendazoStatusBindingSource").Count);
-            Assert.Equal(3, F<BindingSource>("zendazoTimeTaskBindingSource").Count);
-            Assert.Equal("Kunde AS", F<LookUpEdit>("fk_zendazoMemberCustIdLookUpEdit").Text);
-            Assert.Equal(3, F<DevExpress.XtraGrid.Views.Grid.GridView>("gridView1").RowCount);
+            Assert.Equal("of 2", Field<ToolStripLabel>("bindingNavigatorCountItem").Text);
+            Assert.Equal("Uke 10", Field<TextBox>("zendazoTimeDescrTextBox").Text);
+            Assert.Equal(2, Field<BindingSource>("zendazoMembersBindingSource").Count);
+            Assert.Equal(3, Field<BindingSource>("zendazoStatusBindingSource").Count);
+            Assert.Equal(3, Field<BindingSource>("zendazoTimeTaskBindingSource").Count);
+            Assert.Equal("Kunde AS", Field<LookUpEdit>("fk_zendazoMemberCustIdLookUpEdit").Text);
+            Assert.Equal(3, Field<DevExpress.XtraGrid.Views.Grid.GridView>("gridView1").RowCount);
         }
 
         // Thursday, Sunday (of week 53 of the year before) and Monday (of week 1 of the next year).
@@ -83,10 +83,10 @@ namespace syveTix.Tests
         {
             Open();
             Click("bindingNavigatorAddNewItem");
-            Assert.Equal("of 3", F<ToolStripLabel>("bindingNavigatorCountItem").Text);
-            Assert.Equal("3", F<TextEdit>("_zendazoTimeIdTextEdit").Text);
+            Assert.Equal("of 3", Field<ToolStripLabel>("bindingNavigatorCountItem").Text);
+            Assert.Equal("3", Field<TextEdit>("_zendazoTimeIdTextEdit").Text);
             Assert.False(Lines.Buttons.Append.Enabled);
-            F<DateEdit>("dateEdit1").EditValue = DateTime.Parse(picked);
+            Field<DateEdit>("dateEdit1").EditValue = DateTime.Parse(picked);
             Assert.Equal("Endringer er ikke lagret", Status);
             Lagre();
             Assert.True(Lines.Buttons.Append.Enabled);
@@ -115,26 +115,26 @@ namespace syveTix.Tests
                 }
             };
             timer.Start();
-            F<DateEdit>("dateEdit1").EditValue = new DateTime(2024, 1, 4);
+            Field<DateEdit>("dateEdit1").EditValue = new DateTime(2024, 1, 4);
             Assert.Equal("Husk å trykk ny før du kan legge til data", shown);
-            Assert.Equal("", F<TextEdit>("zendazoWeekNumTextEdit").Text);
-            Assert.Equal(0, F<BindingSource>("zendazoTimeBindingSource").Count);
+            Assert.Equal("", Field<TextEdit>("zendazoWeekNumTextEdit").Text);
+            Assert.Equal(0, Field<BindingSource>("zendazoTimeBindingSource").Count);
         }
 
         [Fact]
         public void EditedOwnerCustomerStatusAndText_AreKeptAndWrittenOnLagre()
         {
             Open();
-            F<LookUpEdit>("fk_zendazoMemberOwnerIdLookUpEdit").EditValue = 2;
+            Field<LookUpEdit>("fk_zendazoMemberOwnerIdLookUpEdit").EditValue = 2;
             Assert.Equal("Endringer er ikke lagret", Status);
             Lagre();
-            F<LookUpEdit>("fk_zendazoMemberCustIdLookUpEdit").EditValue = 1;
+            Field<LookUpEdit>("fk_zendazoMemberCustIdLookUpEdit").EditValue = 1;
             Assert.Equal("Endringer er ikke lagret", Status);
             Lagre();
-            F<LookUpEdit>("fk_zendazoStatusIdLookUpEdit").EditValue = "TL";
+            Field<LookUpEdit>("fk_zendazoStatusIdLookUpEdit").EditValue = "TL";
             Assert.Equal("Endringer er ikke lagret", Status);
             Lagre();
-            F<TextBox>("zendazoTimeDescrTextBox").Text = "Prosjekt X";
+            Field<TextBox>("zendazoTimeDescrTextBox").Text = "Prosjekt X";
             Assert.Equal("Endringer er ikke lagret", Status);
             Lagre();
             Assert.Equal(2, Convert.ToInt32(Db("fk_zendazoMemberOwnerId", 1)));
@@ -150,12 +150,12 @@ namespace syveTix.Tests
             // With no sheet, Lagre writes nothing and no line can be appended.
             Lagre();
             Lines.Buttons.DoClick(Lines.Buttons.Append);
-            Assert.Equal(0, F<BindingSource>("zendazoTimeDetailsBindingSource").Count);
+            Assert.Equal(0, Field<BindingSource>("zendazoTimeDetailsBindingSource").Count);
             Click("bindingNavigatorAddNewItem");
             Lagre();
             Lines.Buttons.DoClick(Lines.Buttons.Append);
             DataGridView grid = (DataGridView)typeof(DevExpress.XtraGrid.GridControl)
-                .GetField("Grid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(F<Control>("zendazoTimeDetailsGridControl"));
+                .GetField("Grid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Field<Control>("zendazoTimeDetailsGridControl"));
             Assert.Equal(0m, grid[8, 0].Value);
             for (int day = 1; day <= 7; day++)
             {
@@ -176,14 +176,14 @@ namespace syveTix.Tests
         public void NavigatorMovesBetweenSheetsAndSletteRemovesOneOnLagre()
         {
             Open();
-            var view = F<DevExpress.XtraGrid.Views.Grid.GridView>("gridView1");
+            var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>("gridView1");
             Click("bindingNavigatorMoveNextItem");
-            Assert.Equal("Uke 11", F<TextBox>("zendazoTimeDescrTextBox").Text);
+            Assert.Equal("Uke 11", Field<TextBox>("zendazoTimeDescrTextBox").Text);
             Assert.Equal(1, view.RowCount);
             Click("bindingNavigatorMovePreviousItem");
             Assert.Equal(3, view.RowCount);
             Click("bindingNavigatorDeleteItem");
-            Assert.Equal("of 1", F<ToolStripLabel>("bindingNavigatorCountItem").Text);
+            Assert.Equal("of 1", Field<ToolStripLabel>("bindingNavigatorCountItem").Text);
             Lagre();
             Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM zendazoTime WHERE zendazoTimeId = 1"));
             Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM zendazoTime"));
