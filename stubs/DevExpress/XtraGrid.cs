@@ -29,7 +29,16 @@ namespace DevExpress.XtraGrid
         BaseView main;
         bool initializing;
 
-        public GridControl() { Controls.Add(Grid); }
+        public GridControl()
+        {
+            Controls.Add(Grid);
+            // Mono's grid only selects the row whose header (indicator) is clicked; the real grid focuses it.
+            Grid.MouseClick += (s, e) =>
+            {
+                var hit = Grid.HitTest(e.X, e.Y);
+                if (hit.Type == DataGridViewHitTestType.RowHeader) Grid.CurrentCell = Grid[Grid.CurrentCell?.ColumnIndex ?? 0, hit.RowIndex];
+            };
+        }
 
         public object DataSource { get { return source; } set { source = value; Attach(); } }
         public BaseView MainView { get { return main; } set { main = value; Attach(); } }
